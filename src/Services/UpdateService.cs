@@ -56,7 +56,7 @@ public class UpdateService
 
         try
         {
-            string apiUrl = $"https://api.github.com/repos/{RepoOwner}/{RepoName}/releases/latest";
+            string apiUrl = $"{Environment.GetEnvironmentVariable("CATPAW_UPDATE_API") ?? "https://api.github.com"}/repos/{RepoOwner}/{RepoName}/releases/latest";
             using var request = new HttpRequestMessage(HttpMethod.Get, apiUrl);
             request.Headers.UserAgent.Add(new System.Net.Http.Headers.ProductInfoHeaderValue("CatPawPlayer-App", GetCurrentVersionString()));
             request.Headers.Accept.Add(new System.Net.Http.Headers.MediaTypeWithQualityHeaderValue("application/vnd.github.v3+json"));
