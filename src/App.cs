@@ -2,6 +2,7 @@ using CatPawPlayer.WinUI.CatPawPlayer_WinUI_XamlTypeInfo;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Markup;
+using Microsoft.UI.Xaml.XamlTypeInfo;
 
 namespace CatPawPlayer.WinUI;
 
@@ -11,6 +12,8 @@ namespace CatPawPlayer.WinUI;
 public partial class App : Application, IXamlMetadataProvider
 {
     private readonly XamlMetaDataProvider _xamlMetaDataProvider = new();
+    // 表中没有的类型（如 XamlControlsResources 模板里的其余控件）交给 WinUI 自带的控件类型信息
+    private readonly XamlControlsXamlMetaDataProvider _controlsMetaDataProvider = new();
     private Window? _window;
 
     protected override void OnLaunched(LaunchActivatedEventArgs args)
@@ -20,9 +23,9 @@ public partial class App : Application, IXamlMetadataProvider
         _window.Activate();
     }
 
-    public IXamlType? GetXamlType(System.Type type) => _xamlMetaDataProvider.GetXamlType(type);
+    public IXamlType? GetXamlType(System.Type type) => _xamlMetaDataProvider.GetXamlType(type) ?? _controlsMetaDataProvider.GetXamlType(type);
 
-    public IXamlType? GetXamlType(string fullName) => _xamlMetaDataProvider.GetXamlType(fullName);
+    public IXamlType? GetXamlType(string fullName) => _xamlMetaDataProvider.GetXamlType(fullName) ?? _controlsMetaDataProvider.GetXamlType(fullName);
 
     public XmlnsDefinition[] GetXmlnsDefinitions() => _xamlMetaDataProvider.GetXmlnsDefinitions();
 }

@@ -150,7 +150,8 @@ internal partial class XamlMember : global::Microsoft.UI.Xaml.Markup.IXamlMember
     public global::Microsoft.UI.Xaml.Markup.IXamlType TargetType { get; }
     public global::Microsoft.UI.Xaml.Markup.IXamlType? Type => _provider.GetXamlTypeByType(_property.PropertyType);
     public bool IsAttachable => false;
-    public bool IsDependencyProperty => false;
+    /// <summary>所属类型有同名的静态 {Name}Property 时为依赖属性。</summary>
+    public bool IsDependencyProperty => _property.DeclaringType!.GetProperty(Name + "Property", BindingFlags.Public | BindingFlags.Static) != null;
     public bool IsReadOnly => !_property.CanWrite;
 
     public object? GetValue(object instance) => _property.GetValue(instance);

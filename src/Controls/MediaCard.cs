@@ -2,6 +2,7 @@ using System;
 using CatPawPlayer.WinUI.Models;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
+using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Imaging;
 
 namespace CatPawPlayer.WinUI.Controls;
@@ -28,7 +29,7 @@ public sealed partial class MediaCard : UserControl
         var poster = new Grid { Width = 160, Height = 224 };
         if (Uri.TryCreate(item.VodPic, UriKind.Absolute, out Uri? picUri))
         {
-            poster.Children.Add(new Image { Source = new BitmapImage(picUri), Stretch = Microsoft.UI.Xaml.Media.Stretch.UniformToFill });
+            poster.Children.Add(new Image { Source = new BitmapImage(picUri), Stretch = Stretch.UniformToFill });
         }
         if (item.HasBadge)
         {

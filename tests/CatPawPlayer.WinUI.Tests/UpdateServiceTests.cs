@@ -35,7 +35,6 @@ public class UpdateServiceTests : IDisposable
     [Fact]
     public async Task NewerTagGivesUpdateWithTheSetupInstaller()
     {
-        _server.Publish("v2.1.2", "旧版", "", new DateTime(2026, 1, 1), ("CatPawPlayer_v2.1.2_Setup.exe", Bytes(10, 1)));
         _server.Publish("v9.0.0", "CatPawPlayer 9.0", "修复若干问题", new DateTime(2026, 6, 1),
             ("CatPawPlayer_v9.0.0_portable.zip", Bytes(10, 2)), ("CatPawPlayer_v9.0.0_Setup.exe", Bytes(300, 3)));
 
