@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net.Http;
 using System.Text.Json;
 using System.Text.Json.Serialization;
@@ -86,7 +87,7 @@ public class UpdateService
                 {
                     updateInfo.HasUpdate = true;
                     // 在 Assets 中优先匹配以 Setup.exe 结尾的安装包
-                    var matchedAsset = System.Linq.Enumerable.FirstOrDefault(release.Assets, a => 
+                    var matchedAsset = release.Assets.FirstOrDefault(a => 
                         a.Name.EndsWith("_Setup.exe", StringComparison.OrdinalIgnoreCase) || 
                         a.Name.EndsWith("Setup.exe", StringComparison.OrdinalIgnoreCase));
 
@@ -99,7 +100,7 @@ public class UpdateService
                     else
                     {
                         // 若没有带 Setup 命名的包，退而求其次选择第一个 .exe 或 .zip
-                        var fallbackAsset = System.Linq.Enumerable.FirstOrDefault(release.Assets, a => 
+                        var fallbackAsset = release.Assets.FirstOrDefault(a => 
                             a.Name.EndsWith(".exe", StringComparison.OrdinalIgnoreCase) || 
                             a.Name.EndsWith(".zip", StringComparison.OrdinalIgnoreCase));
                         
